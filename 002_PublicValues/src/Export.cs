@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 
 
@@ -54,8 +55,9 @@ namespace PublicValues
 			if(ExportGrid==null) return;
 			int i=0;int j=0;			
 			// Only visible columns are counted, matching the Visible checks in the loops, so the
-			// array width equals the number of cells filled per row.
-			int iColCount=ExportGrid.Columns.GetColumnCount(DataGridViewElementStates.Visible);
+			// array width equals the number of cells filled per row. They are counted here, since
+			// Mono's Columns.GetColumnCount answers 0 whatever the filter.
+			int iColCount=ExportGrid.Columns.Cast<DataGridViewColumn>().Count(column => column.Visible);
 			int iRowCount=ExportGrid.Rows.GetRowCount(DataGridViewElementStates.Visible);
 			
 			// With no visible rows, no dialog is shown and nothing is exported.
