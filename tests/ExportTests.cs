@@ -57,16 +57,18 @@ namespace Tests
         }
 
         [Fact]
-        public void ExportsVisibleColumnsUnderTitle()
+        public void ExportsVisibleRowsAndColumnsUnderTitle()
         {
             DataTable table = new DataTable();
             table.Columns.Add("菜名");
             table.Columns.Add("内部编号");
             table.Columns.Add("金额", typeof(double));
             table.Rows.Add("宫保鸡丁", "X1", 28.5);
+            table.Rows.Add("可乐", "X3", 5);
             table.Rows.Add("米饭", "X2", 2);
             grid.DataSource = table;
             grid.Columns[1].Visible = false;
+            grid.Rows[1].Visible = false;
 
             Assert.Equal(2, ExportAnswering("今日点菜"));
 

@@ -78,57 +78,60 @@ namespace PublicValues
 				return;
 
 			}
-            Microsoft.Office.Interop.Excel.Workbook xlBook = xlApp.Workbooks.Add(true);
-            Microsoft.Office.Interop.Excel.Worksheet xlSheet = (Microsoft.Office.Interop.Excel.Worksheet)xlBook.Worksheets[1];
-			//合并单元格绘制表头
+			try
+			{
+	            Microsoft.Office.Interop.Excel.Workbook xlBook = xlApp.Workbooks.Add(true);
+	            Microsoft.Office.Interop.Excel.Worksheet xlSheet = (Microsoft.Office.Interop.Excel.Worksheet)xlBook.Worksheets[1];
+				//合并单元格绘制表头
 
-            Microsoft.Office.Interop.Excel.Range range = xlSheet.get_Range(xlApp.Cells[1, 1], xlApp.Cells[1, iColCount]);
-			range.MergeCells=true;
-			// A new workbook's active cell is A1, the first cell of the merged title row, so the
-			// title fills the whole merged width.
-			xlApp.ActiveCell.FormulaR1C1=p_ReportName;
-			xlApp.ActiveCell.HorizontalAlignment=Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignCenter;
+	            Microsoft.Office.Interop.Excel.Range range = xlSheet.get_Range(xlApp.Cells[1, 1], xlApp.Cells[1, iColCount]);
+				range.MergeCells=true;
+				// A new workbook's active cell is A1, the first cell of the merged title row, so the
+				// title fills the whole merged width.
+				xlApp.ActiveCell.FormulaR1C1=p_ReportName;
+				xlApp.ActiveCell.HorizontalAlignment=Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignCenter;
 			
-			//填充数组
-			Object[,] data = new Object[iRowCount+1,iColCount];
-			//填充列标题
-			for(int k=0; k<ExportGrid.ColumnCount;k++)
-			{
-				if(ExportGrid.Columns[k].Visible)
-				{
-					data[i,j++]=ExportGrid.Columns[k].HeaderText;
-				}
-			}
-
-			//填充数据区			
-			for (int r = 1;r <= iRowCount; r++)
-			{
-				i++;
-				j=0;
-				for(int k=0; k < ExportGrid.ColumnCount;k++)
+				//填充数组
+				Object[,] data = new Object[iRowCount+1,iColCount];
+				//填充列标题
+				for(int k=0; k<ExportGrid.ColumnCount;k++)
 				{
 					if(ExportGrid.Columns[k].Visible)
 					{
-						try
-						{
-							// The array index, including j++, is evaluated before ToString runs,
-							// so a null cell value still advances j and leaves a blank cell
-							// without shifting the later columns.
-							data[i,j++]=ExportGrid[k,i-1].Value.ToString();
-						}
-						catch(Exception)
-						{
-						}
-					}					
+						data[i,j++]=ExportGrid.Columns[k].HeaderText;
+					}
 				}
-				// Lets the window keep processing messages while the rows are copied.
-				Application.DoEvents();
-			}
-			//数据区赋值			
-            range = xlSheet.get_Range(xlApp.Cells[2, 1], xlApp.Cells[iRowCount+2, iColCount]);
-			range.set_Value(Microsoft.Office.Interop.Excel.XlRangeValueDataType.xlRangeValueDefault,data);
-			try
-			{
+
+				//填充数据区			
+				int iRow=-1;
+				for (int r = 1;r <= iRowCount; r++)
+				{
+					i++;
+					j=0;
+					// Steps to the next visible row, so hidden rows are skipped.
+					iRow=ExportGrid.Rows.GetNextRow(iRow,DataGridViewElementStates.Visible);
+					for(int k=0; k < ExportGrid.ColumnCount;k++)
+					{
+						if(ExportGrid.Columns[k].Visible)
+						{
+							try
+							{
+								// The array index, including j++, is evaluated before ToString runs,
+								// so a null cell value still advances j and leaves a blank cell
+								// without shifting the later columns.
+								data[i,j++]=ExportGrid[k,iRow].Value.ToString();
+							}
+							catch(Exception)
+							{
+							}
+						}					
+					}
+					// Lets the window keep processing messages while the rows are copied.
+					Application.DoEvents();
+				}
+				//数据区赋值			
+	            range = xlSheet.get_Range(xlApp.Cells[2, 1], xlApp.Cells[iRowCount+2, iColCount]);
+				range.set_Value(Microsoft.Office.Interop.Excel.XlRangeValueDataType.xlRangeValueDefault,data);
 				xlApp.Cells.EntireColumn.AutoFit();
 				xlApp.Cells.VerticalAlignment=Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignCenter;
 				xlApp.Cells.HorizontalAlignment=Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignCenter;

@@ -11,7 +11,7 @@ namespace Data
 {
     /// <summary>
     /// Runs SQL against the connection string held in ClassPublicValues.connectStringOfCurrent,
-    /// opening a new connection for each call and closing it before returning.
+    /// opening a new connection for each call and closing it before returning, also when the SQL fails.
     /// </summary>
     public class SqlClass
     {
@@ -21,7 +21,7 @@ namespace Data
         /// </summary>
         public int exeSql(string sql)
         {
-            OleDbConnection c1 = new OleDbConnection(PublicValues.ClassPublicValues.connectStringOfCurrent);
+            using OleDbConnection c1 = new OleDbConnection(PublicValues.ClassPublicValues.connectStringOfCurrent);
             c1.Open();
             OleDbCommand c2sql = new OleDbCommand(sql, c1);
             int i1 = c2sql.ExecuteNonQuery();
@@ -59,7 +59,7 @@ namespace Data
         public DataSet getDataSet(string sql)
         {
             DataSet ds1 = new DataSet();
-            OleDbConnection c1 = new OleDbConnection(PublicValues.ClassPublicValues.connectStringOfCurrent);
+            using OleDbConnection c1 = new OleDbConnection(PublicValues.ClassPublicValues.connectStringOfCurrent);
             c1.Open();
 
             OleDbCommand c2sql = new OleDbCommand(sql, c1);
@@ -78,7 +78,7 @@ namespace Data
         {
             // The table is filled directly, without a DataSet around it.
             DataTable ds1 = new DataTable();
-            OleDbConnection c1 = new OleDbConnection(PublicValues.ClassPublicValues.connectStringOfCurrent);
+            using OleDbConnection c1 = new OleDbConnection(PublicValues.ClassPublicValues.connectStringOfCurrent);
             c1.Open();
 
             OleDbCommand c2sql = new OleDbCommand(sql, c1);
@@ -96,11 +96,11 @@ namespace Data
         public List<string> getOneColumn(string sql)
         {
             List<string> result1 = new List<string>(0);
-            OleDbConnection c1 = new OleDbConnection(PublicValues.ClassPublicValues.connectStringOfCurrent);
+            using OleDbConnection c1 = new OleDbConnection(PublicValues.ClassPublicValues.connectStringOfCurrent);
             c1.Open();
             OleDbCommand c2sql = new OleDbCommand(sql, c1);
 
-            OleDbDataReader r1 = c2sql.ExecuteReader();
+            using OleDbDataReader r1 = c2sql.ExecuteReader();
             while (r1.Read())
             {
                 // A NULL in the column becomes an empty string, so the list holds one entry per
@@ -128,11 +128,11 @@ namespace Data
         public List<string> getOneRow(string sql)
         {
             List<string> result1 = new List<string>(0);
-            OleDbConnection c1 = new OleDbConnection(PublicValues.ClassPublicValues.connectStringOfCurrent);
+            using OleDbConnection c1 = new OleDbConnection(PublicValues.ClassPublicValues.connectStringOfCurrent);
             c1.Open();
             OleDbCommand c2sql = new OleDbCommand(sql, c1);
 
-            OleDbDataReader r1 = c2sql.ExecuteReader();
+            using OleDbDataReader r1 = c2sql.ExecuteReader();
             // Only the first row is read because of the break below; with no rows the list comes
             // back empty, and with N columns it holds N strings.
             while (r1.Read())
@@ -166,11 +166,11 @@ namespace Data
             // Stays an empty string when the query returns no rows, so "no rows" and "NULL in the
             // first field" both give "".
             string result = "";
-            OleDbConnection c1 = new OleDbConnection(PublicValues.ClassPublicValues.connectStringOfCurrent);
+            using OleDbConnection c1 = new OleDbConnection(PublicValues.ClassPublicValues.connectStringOfCurrent);
             c1.Open();
             OleDbCommand c2sql = new OleDbCommand(sql, c1);
 
-            OleDbDataReader r1 = c2sql.ExecuteReader();
+            using OleDbDataReader r1 = c2sql.ExecuteReader();
             while (r1.Read())
             {
                 if (r1.IsDBNull(0))

@@ -10,7 +10,7 @@ using Mono.Data.Sqlite;
 
 namespace System.Data.OleDb
 {
-    public sealed class OleDbConnection
+    public sealed class OleDbConnection : IDisposable
     {
         private SqliteConnection sqlite;
 
@@ -54,6 +54,11 @@ namespace System.Data.OleDb
                 sqlite.Dispose();
                 sqlite = null;
             }
+        }
+
+        public void Dispose()
+        {
+            Close();
         }
     }
 
@@ -123,7 +128,7 @@ namespace System.Data.OleDb
         }
     }
 
-    public sealed class OleDbDataReader
+    public sealed class OleDbDataReader : IDisposable
     {
         private readonly SqliteCommand command;
         private readonly SqliteDataReader reader;
@@ -163,6 +168,11 @@ namespace System.Data.OleDb
         {
             reader.Close();
             command.Dispose();
+        }
+
+        public void Dispose()
+        {
+            Close();
         }
     }
 
