@@ -37,8 +37,7 @@ namespace Data
         public void fillComboBox(string sql, ComboBox combo1)
         {
             combo1.Items.Clear();
-            List<string> vector1 = new List<string>(0);
-            vector1 = getOneColumn(sql);
+            List<string> vector1 = getOneColumn(sql);
             for (int i1 = 0; i1 < vector1.Count; i1++)
             {
                 // Each value is trimmed before it is added, so the box never shows leading or
@@ -77,17 +76,17 @@ namespace Data
         public DataTable getDataTable(string sql)
         {
             // The table is filled directly, without a DataSet around it.
-            DataTable ds1 = new DataTable();
+            DataTable dt1 = new DataTable();
             using OleDbConnection c1 = new OleDbConnection(PublicValues.ClassPublicValues.connectStringOfCurrent);
             c1.Open();
 
             OleDbCommand c2sql = new OleDbCommand(sql, c1);
             OleDbDataAdapter d1 = new OleDbDataAdapter(c2sql);
-            d1.Fill(ds1);
+            d1.Fill(dt1);
 
             c2sql.Dispose();
             c1.Close();
-            return ds1;
+            return dt1;
         }
 
         /// <summary>

@@ -161,7 +161,6 @@ namespace PublicValues
 		/// </summary>
 		private void KillProcess(string processName) 
 		{
-			System.Diagnostics.Process myproc = new System.Diagnostics.Process(); 
 			try
 			{
 				foreach (System.Diagnostics.Process thisproc in System.Diagnostics.Process.GetProcessesByName(processName) ) 
